@@ -10,18 +10,12 @@ namespace MvvmCross.Platform
 
 		public static void RegisterSingleton<TInterface>(TInterface instance) where TInterface : class
 		{
-			lock (singletons)
-			{
-				singletons[typeof(TInterface)] = instance;
-			}
+			singletons[typeof(TInterface)] = instance;
 		}
 
 		public static TInterface Resolve<TInterface>() where TInterface : class
 		{
-			lock (singletons)
-			{
-				return (TInterface)singletons[typeof(TInterface)];
-			}
+			return (TInterface)singletons[typeof(TInterface)];
 		}
 	}
 }

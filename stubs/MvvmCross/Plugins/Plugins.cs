@@ -27,21 +27,15 @@ namespace MvvmCross.Platform.Plugins
 
 		public void EnsurePluginLoaded<TPlugin>() where TPlugin : IMvxPluginLoader, new()
 		{
-			lock (loaded)
-			{
-				if (loaded.Contains(typeof(TPlugin)))
-					return;
-				new TPlugin().EnsureLoaded();
-				loaded.Add(typeof(TPlugin));
-			}
+			if (loaded.Contains(typeof(TPlugin)))
+				return;
+			new TPlugin().EnsureLoaded();
+			loaded.Add(typeof(TPlugin));
 		}
 
 		public bool IsPluginLoaded<TPlugin>() where TPlugin : IMvxPluginLoader
 		{
-			lock (loaded)
-			{
-				return loaded.Contains(typeof(TPlugin));
-			}
+			return loaded.Contains(typeof(TPlugin));
 		}
 	}
 
