@@ -11,8 +11,5 @@ namespace MusicQuiz.Droid.Bootstrap
     /// </summary>
     public class VisibilityPluginBootstrap : MvxPluginBootstrapAction<PluginLoader>
     {
-        public VisibilityPluginBootstrap() : base()
-        {
-        }
     }
 }
